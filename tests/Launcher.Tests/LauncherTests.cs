@@ -66,4 +66,16 @@ public class LauncherTests : IDisposable
 		Assert.Equal(new[] { "INCORRECT SHOCKWAVE VERSION" }, this.asked);
 		Assert.False(checker.Visible);
 	}
+
+	[Fact]
+	public void MissingShockwaveAnsweredYesInstallsItAndEnds()
+	{
+		this.Answer("SHOCKWAVE 10 MISSING", DialogResult.Yes);
+		this.Answer("IMPORTANT NOTICE", DialogResult.OK);
+		ShockwaveChecker checker = MyProject.Forms.ShockwaveChecker;
+		checker.Show();
+		Assert.Equal(new[] { "SHOCKWAVE 10 MISSING", "IMPORTANT NOTICE" }, this.asked);
+		Assert.True(File.Exists(Shockwave10));
+		Assert.False(checker.Visible);
+	}
 }
