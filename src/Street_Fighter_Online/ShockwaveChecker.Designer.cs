@@ -103,8 +103,8 @@ namespace Street_Fighter_Online
 			{
 				if (File.Exists("C:\\Windows\\System32\\Adobe\\Shockwave 12\\uninstaller.exe"))
 				{
-					MsgBoxResult msgBoxResult2 = Interaction.MsgBox("Incorrect version of Adobe Shockwave has been installed on this system. Would you like us to fix all problems and run the game?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "INCORRECT SHOCKWAVE VERSION");
-					if (msgBoxResult2 == MsgBoxResult.Yes)
+					MsgBoxResult msgBoxResult = Interaction.MsgBox("Incorrect version of Adobe Shockwave has been installed on this system. Would you like us to fix all problems and run the game?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "INCORRECT SHOCKWAVE VERSION");
+					if (msgBoxResult == MsgBoxResult.Yes)
 					{
 						Process.Start("C:\\Windows\\System32\\Adobe\\Shockwave 12\\uninstaller.exe");
 						Thread.Sleep(10000);
@@ -114,7 +114,7 @@ namespace Street_Fighter_Online
 						Application.Exit();
 						return;
 					}
-					if (msgBoxResult2 != MsgBoxResult.No)
+					if (msgBoxResult != MsgBoxResult.No)
 					{
 						return;
 					}
@@ -137,8 +137,8 @@ namespace Street_Fighter_Online
 							this.Close();
 							return;
 						}
-						MsgBoxResult msgBoxResult3 = Interaction.MsgBox("Unable to find Adobe Shockwave 10 on this system. Would you like us to fix all problems and run the game?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "SHOCKWAVE 10 MISSING");
-						if (msgBoxResult3 == MsgBoxResult.Yes)
+						MsgBoxResult msgBoxResult = Interaction.MsgBox("Unable to find Adobe Shockwave 10 on this system. Would you like us to fix all problems and run the game?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "SHOCKWAVE 10 MISSING");
+						if (msgBoxResult == MsgBoxResult.Yes)
 						{
 							Process.Start("Shockwave.exe");
 							Thread.Sleep(5000);
@@ -146,7 +146,7 @@ namespace Street_Fighter_Online
 							Application.Exit();
 							return;
 						}
-						if (msgBoxResult3 != MsgBoxResult.No)
+						if (msgBoxResult != MsgBoxResult.No)
 						{
 							return;
 						}
