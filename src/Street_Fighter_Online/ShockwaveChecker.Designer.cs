@@ -125,7 +125,7 @@ namespace Street_Fighter_Online
 				{
 					if (File.Exists("C:\\Windows\\SysWOW64\\Macromed\\Shockwave 10\\SwInit.exe"))
 					{
-						Street_Fighter_Online.My.MyProject.Forms.Form1.Show();
+						My.MyProject.Forms.Form1.Show();
 						this.Close();
 						return;
 					}
@@ -133,7 +133,7 @@ namespace Street_Fighter_Online
 					{
 						if (File.Exists("C:\\Windows\\System32\\Macromed\\Shockwave 10\\SwInit.exe"))
 						{
-							Street_Fighter_Online.My.MyProject.Forms.Form1.Show();
+							My.MyProject.Forms.Form1.Show();
 							this.Close();
 							return;
 						}
